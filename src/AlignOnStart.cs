@@ -27,6 +27,11 @@ public class AlignOnStart : MonoBehaviour
         StartCoroutine("AlignUpdate");
     }
 
+    void OnDisable()
+    {
+        StopCoroutine("AlignUpdate");
+    }
+
     void OnDrawGizmosSelected()
     {
         if(isDebug)

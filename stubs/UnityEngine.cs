@@ -42,6 +42,8 @@ namespace UnityEngine
 			coroutine.MoveNext();
 		}
 
+		public void StopCoroutine(string methodName) => coroutine = null;
+
 		object Call(string methodName) =>
 			GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(this, null);
 	}

@@ -18,6 +18,8 @@ public class AlignOnStartTests
 		align.centerTarget.position.x = 4;
 		align.coroutine.MoveNext();
 		Assert.Equal(5f, align.transform.localPosition.x);
+		align.SendMessage("OnDisable");
+		Assert.Null(align.coroutine);
 	}
 
 	[Fact]
