@@ -48,5 +48,3 @@ namespace UnityEngine
 			GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(this, null);
 	}
 }
-
-namespace UnityEngine.UI { }
